@@ -1,0 +1,5 @@
+public enum InfoPopType
+{
+    WrongGiftCode,
+    HaveGetGift,
+}
