@@ -32,13 +32,13 @@ namespace UnityEngine
     /// </summary>
     public class GameObject
     {
-        public string name;
-
         private List<Component> m_ComponentList = new List<Component>();
 
+        /// <summary>
+        /// The name only serves a reader of the scene; this stand-in keeps none.
+        /// </summary>
         public GameObject(string pName)
         {
-            name = pName;
         }
 
         /// <summary>
