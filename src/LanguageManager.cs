@@ -52,7 +52,7 @@ public class LanguageManager
         }
         if (dic.ContainsKey(text))
         {
-            result = dic[result];
+            result = dic[text];
             DebugLog("result = " + result);
         }
         else

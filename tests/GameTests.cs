@@ -92,16 +92,18 @@ public class GameTests
     }
 
     [Theory]
-    [InlineData("CH", "礼包码", 3)]
-    [InlineData("EN", "Gift code", 0)]
-    [InlineData("HK", "禮包碼", 3)]
-    public void ChangeLanguageSwitchesTheLabelAtItsStart(string pLanguage, string pText, int pSpacingX)
+    [InlineData("CH", "礼包码", "礼包码", 3)]
+    [InlineData("EN", "礼包码", "Gift code", 0)]
+    [InlineData("HK", "礼包码", "禮包碼", 3)]
+    [InlineData("EN", "Cafe\u0301", "Coffee", 0)]
+    public void ChangeLanguageSwitchesTheLabelAtItsStart(string pLanguage, string pLabel, string pText, int pSpacingX)
     {
         Config.LanguageType = pLanguage;
+        CsvTable<MulLanguage>.GetTable().TryAdd(100, new MulLanguage { ID = 100, CH = "Cafe\u0301", EN = "Coffee" });
         new GameObject("GameStart").AddComponent<GameStart>();
         GameObject tLabelObject = new GameObject("Label");
         UILabel tLabel = tLabelObject.AddComponent<UILabel>();
-        tLabel.text = "礼包码";
+        tLabel.text = pLabel;
         tLabel.spacingX = 3;
         tLabelObject.AddComponent<ChangeLanguage>();
         tLabelObject.SendMessage("Start");
