@@ -30,7 +30,7 @@ public class GiftBagManager
     /// <summary>  
     /// 礼包码校验码  
     /// </summary>  
-    public static int GetERE(string pCodeKey)
+    public static int GetCRC(string pCodeKey)
     {
         return ToIntOf(pCodeKey, 1, 3, 5, 7);
     }
@@ -52,7 +52,7 @@ public class GiftBagManager
     /// <summary>  
     /// 循环冗余值  
     /// </summary>  
-    public static ushort ToEREValue(string pCodeKey, int[] pIndexList)
+    public static ushort ToCRCValue(string pCodeKey, int[] pIndexList)
     {
         int[] tIndexList = new int[pIndexList.Length - 2];
         tIndexList[0] = 0;
@@ -66,7 +66,7 @@ public class GiftBagManager
         int tCodeValue = ToIntOf(pCodeKey, tIndexList);
         byte[] tBuffer = BitConverter.GetBytes(tCodeValue);
 
-        return ToolMath.GetERE16(tBuffer, 0, tBuffer.Length);
+        return ToolMath.GetCRC16(tBuffer, 0, tBuffer.Length);
     }
 
     /// <summary>  
@@ -126,9 +126,9 @@ public class GiftBagManager
         int tCountIndex = 0;
         int tPropValue = GetIntFormKey(pCodeKey, 2, tIndexList, ref tCountIndex);
         int tRandomValue = GetIntFormKey(pCodeKey, 2, tIndexList, ref tCountIndex);
-        int tERE = GetIntFormKey(pCodeKey, 4, tIndexList, ref tCountIndex);
+        int tCRC = GetIntFormKey(pCodeKey, 4, tIndexList, ref tCountIndex);
 
-        if (tERE == 0 || tERE != ToEREValue(pCodeKey, tIndexList))
+        if (tCRC == 0 || tCRC != ToCRCValue(pCodeKey, tIndexList))
         {
             TimeManager.AddTimeBack(GiftDispose.ShowGiftBagError, 0.0f, 0.2f, 1);
             return;
@@ -179,12 +179,12 @@ public class GiftBagManager
         int tValueRandom2 = UnityEngine.Random.Range(0, 255);
         string tKeyRandom2 = ToFit0x(tValueRandom2, 2);
         string tKeyOfMake = tKeyRandom + tKeyCode + tKeyRandom2;
-        int tValueOfEre = ToIntOf(tKeyOfMake, 0, 1, 2, 3, 4, 5);
+        int tValueOfCrc = ToIntOf(tKeyOfMake, 0, 1, 2, 3, 4, 5);
 
-        byte[] tBuffer = BitConverter.GetBytes(tValueOfEre);
-        ushort tEre16 = ToolMath.GetERE16(tBuffer, 0, tBuffer.Length);
+        byte[] tBuffer = BitConverter.GetBytes(tValueOfCrc);
+        ushort tCrc16 = ToolMath.GetCRC16(tBuffer, 0, tBuffer.Length);
 
-        string tEreStr = ToFit0x(tEre16, 4);
+        string tCrcStr = ToFit0x(tCrc16, 4);
 
         int tCountIndex = 0;
         int[] tIndexList = GiftKey.keyList[tValueRandom];
@@ -195,7 +195,7 @@ public class GiftBagManager
 
         SortOfKey(tKeyCode, ref tCodeList, ref tCountIndex, tIndexList);
         SortOfKey(tKeyRandom2, ref tCodeList, ref tCountIndex, tIndexList);
-        SortOfKey(tEreStr, ref tCodeList, ref tCountIndex, tIndexList);
+        SortOfKey(tCrcStr, ref tCodeList, ref tCountIndex, tIndexList);
 
         string tStrResult = string.Empty;
 

@@ -3,7 +3,7 @@ public class ToolMath
     /// <summary>
     /// 循环冗余值：CRC-16/CCITT-FALSE（多项式 0x1021，初值 0xFFFF）
     /// </summary>
-    public static ushort GetERE16(byte[] pBuffer, int pOffset, int pLength)
+    public static ushort GetCRC16(byte[] pBuffer, int pOffset, int pLength)
     {
         ushort tCrc = 0xFFFF;
 
