@@ -94,7 +94,7 @@ public class GiftBagManager
     /// <summary>  
     /// 分析字符key  
     /// </summary>  
-    private static int GetIntFormKey(string pCodeKey, int pCount, int[] pIndexList, ref int pIndex)
+    private static int GetIntFromKey(string pCodeKey, int pCount, int[] pIndexList, ref int pIndex)
     {
         int[] tIndexDetail = new int[pCount];
 
@@ -124,9 +124,9 @@ public class GiftBagManager
 
         int[] tIndexList = GiftKey.keyList[tIndex];
         int tCountIndex = 0;
-        int tPropValue = GetIntFormKey(pCodeKey, 2, tIndexList, ref tCountIndex);
-        int tRandomValue = GetIntFormKey(pCodeKey, 2, tIndexList, ref tCountIndex);
-        int tCRC = GetIntFormKey(pCodeKey, 4, tIndexList, ref tCountIndex);
+        int tPropValue = GetIntFromKey(pCodeKey, 2, tIndexList, ref tCountIndex);
+        int tRandomValue = GetIntFromKey(pCodeKey, 2, tIndexList, ref tCountIndex);
+        int tCRC = GetIntFromKey(pCodeKey, 4, tIndexList, ref tCountIndex);
 
         if (tCRC == 0 || tCRC != ToCRCValue(pCodeKey, tIndexList))
         {
