@@ -150,8 +150,7 @@ public class GiftBagManager
 
         Save.GetGiftBagData().giftBagList.Add(tPropValue);
 
-        string tStr = "LB_" + tPropValue.ToString();
-        Pay.SendEvent(tStr);
+        Pay.SendEvent("LB_" + tPropValue);
 
         TimeManager.AddTimeBack(GiftDispose.ShowGiftBagWindow, 0.0f, 0.2f, 1, tPropValue);
     }
@@ -201,7 +200,7 @@ public class GiftBagManager
 
         for (int i = 0; i < tCodeList.Length; i++)
         {
-            tStrResult += tCodeList[i].ToString();
+            tStrResult += tCodeList[i];
         }
 
         return tStrResult;
